@@ -92,17 +92,20 @@ namespace EpUiPrf.Callouts.Example
 					return manager;
 				if (type == typeof(IMessage))
 					return manager.GetMessageObject();
-				if (parameter.IsOut || !values.TryGetValue(parameter.Name, out value))
-					return type.IsValueType ? Activator.CreateInstance(type) : null;
-				if (type == typeof(long))
-					return long.Parse(value);
-				if (type == typeof(XmlNode))
+				if (!parameter.IsOut && values.TryGetValue(parameter.Name, out value))
 				{
-					XmlDocument document = new XmlDocument();
-					document.LoadXml(value);
-					return document.DocumentElement;
+					if (type == typeof(long))
+						return long.Parse(value);
+					if (type == typeof(XmlNode))
+					{
+						XmlDocument document = new XmlDocument();
+						document.LoadXml(value);
+						return document.DocumentElement;
+					}
+					if (type.IsAssignableFrom(typeof(string)))
+						return value;
 				}
-				return type.IsAssignableFrom(typeof(string)) ? value : (type.IsValueType ? Activator.CreateInstance(type) : null);
+				return type.IsValueType ? Activator.CreateInstance(type) : null;
 			}).ToArray();
 		}
 
