@@ -150,7 +150,7 @@ namespace EpUiPrf.Callouts
 			{
 				// The message text reads nodeScreenInfo.OuterXml, so the node must be non-null for
 				// the error to be recorded and the rethrow to carry the original exception.
-				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message);
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message,e);
 			}
 			finally
@@ -339,7 +339,7 @@ namespace EpUiPrf.Callouts
 			{
 				// nodeScreenInfo must be non-null here as well, because OuterXml is read while the
 				// message is built.
-				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", e.Message);
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -367,7 +367,7 @@ namespace EpUiPrf.Callouts
 			catch (Exception e)
 			{
 				// nodeScreenInfo must be non-null for this message to be built.
-				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", e.Message);
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 				throw new Exception(e.Message,e);
 			}
 			finally
@@ -1956,7 +1956,7 @@ namespace EpUiPrf.Callouts
 			{
 				// The error is recorded only when nodeScreenInfo is non-null, because its OuterXml
 				// is read to build the text.
-				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message);
+				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -1974,7 +1974,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message);
+				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -2001,7 +2001,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message);
+				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -2019,7 +2019,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message);
+				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -2046,7 +2046,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message);
+				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -2064,7 +2064,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message);
+				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -2091,7 +2091,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message);
+				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -2109,7 +2109,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0010", e.Message);
+				FillMessageObject("mfvwschsuminq : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -2887,7 +2887,7 @@ namespace EpUiPrf.Callouts
 			catch (Exception e)
 			{
 				// nodeScreenInfo must be non-null for this message to be built.
-				FillMessageObject("mfvwschsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", e.Message);
+				FillMessageObject("mfvwschsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -2905,7 +2905,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", e.Message);
+				FillMessageObject("mfvwschsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -2931,7 +2931,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", e.Message);
+				FillMessageObject("mfvwschsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -2949,7 +2949,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", e.Message);
+				FillMessageObject("mfvwschsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -2975,7 +2975,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", e.Message);
+				FillMessageObject("mfvwschsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -2993,7 +2993,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\")", "ILBO0016", e.Message);
+				FillMessageObject("mfvwschsuminq : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -3021,7 +3021,7 @@ namespace EpUiPrf.Callouts
 			catch (Exception e)
 			{
 				// nodeScreenInfo must be non-null for this message to be built.
-				FillMessageObject("mfvwschsuminq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", e.Message);
+				FillMessageObject("mfvwschsuminq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -3047,7 +3047,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", e.Message);
+				FillMessageObject("mfvwschsuminq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
@@ -3073,7 +3073,7 @@ namespace EpUiPrf.Callouts
 			}
 			catch (Exception e)
 			{
-				FillMessageObject("mfvwschsuminq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml.ToString() + "\" )", "ILBO0017", e.Message);
+				FillMessageObject("mfvwschsuminq : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 				throw new Exception(e.Message,e); 
 			}
 			finally
